@@ -1,0 +1,460 @@
+namespace VITAMINDECODERLib
+{
+    using System.Runtime.InteropServices;
+    
+    
+    public enum EAVIRecordState
+    {
+        
+        eAVINone = 0,
+        
+        eAVIStop = 1,
+        
+        eAVIRecord = 2,
+    }
+    
+    public enum EConnectionType
+    {
+        
+        eConnVideo = 1,
+        
+        eConnAudio = 2,
+    }
+    
+    public enum ERtspState
+    {
+        
+        eRtspStateNone = 0,
+        
+        eRtspStatePlayBefore = 1,
+        
+        eRtspStatePlay = 2,
+        
+        eRtspStatePause = 3,
+    }
+    
+    public enum EServerModelType
+    {
+        
+        esrv2KServer = 0,
+        
+        esrv3KServer = 1,
+        
+        esrv456KServer = 2,
+        
+        esrv7KServer = 3,
+        
+        esrv2KServer4Ch = 4,
+        
+        esrv7KDualStream = 5,
+    }
+    
+    public enum ETalkStatus
+    {
+        
+        eTalking = 1,
+        
+        eNonTalking = 2,
+    }
+    
+    public enum EVideoCodecType
+    {
+        
+        eViCodecMJpeg = 1,
+        
+        eViCodecSP = 2,
+        
+        eViCodecSHM = 3,
+        
+        eViCodecH264 = 4,
+    }
+    
+    public enum EVideoSignalState
+    {
+        
+        eVideoSignalOff = 0,
+        
+        eVideoSignalOn = 1,
+    }
+    
+    public enum EConnProtocol
+    {
+        
+        eProtNone = 0,
+        
+        eProtUDP = 1,
+        
+        eProtTCP = 2,
+        
+        eProtHTTP = 3,
+        
+        eProtMulticast = 4,
+    }
+    
+    /// <summary>
+    /// Managed view of the control's outgoing event interface. InterfaceType 2 is
+    /// InterfaceIsIDispatch, so the control raises each event through IDispatch::Invoke, and the
+    /// DispId on each method is what routes the call. A DispId that is changed or duplicated sends
+    /// the event to the wrong method or drops it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("AAFC5C2B-889A-41BB-8BB7-982AF0B53E29")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    public interface _IVitaminCtrlEvents
+    {
+        
+        /// <summary>
+        /// The string is passed by reference with BStr marshaling. A value the handler writes into
+        /// TestStr can travel back to the caller through the ref.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(905)]
+        void OnEPTZSend([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string TestStr);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(902)]
+        void OnDOChange([System.Runtime.InteropServices.In] int lRet);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(901)]
+        void OnRtspStatus([System.Runtime.InteropServices.In] ERtspState ERtspState);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(90)]
+        void OnProtocolRolling([System.Runtime.InteropServices.In] EConnProtocol eProtocolType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(89)]
+        void OnVideoCodec([System.Runtime.InteropServices.In] EVideoCodecType eVideoCodec);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        void OnDIDOAlert([System.Runtime.InteropServices.In] int lChangeFlag, [System.Runtime.InteropServices.In] int lValue);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(900)]
+        void OnTalkStatus([System.Runtime.InteropServices.In] ETalkStatus eTalkStaus);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(88)]
+        void OnHttpRequestFailed([System.Runtime.InteropServices.In] int lRetCode);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        void OnConnectionOK([System.Runtime.InteropServices.In] EConnectionType eConnType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        void OnConnectionBroken([System.Runtime.InteropServices.In] EConnectionType eConnType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(87)]
+        void OnReachMaxReconnection();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(85)]
+        void OnVideoSignalChange([System.Runtime.InteropServices.In] EVideoSignalState eStatus);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        void OnServerModelType([System.Runtime.InteropServices.In] EServerModelType eNewServerModelType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        void OnAVIStatus([System.Runtime.InteropServices.In] EAVIRecordState eStatus);
+        
+        /// <summary>
+        /// pvTime is marshaled as a VARIANT by reference. Its contents depend on the control. A
+        /// handler that assigns to it changes what the control gets back.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        void OnRequestAVIFileName([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvTime);
+        
+        /// <summary>
+        /// vPiece is a VARIANT by reference. Handlers should check its runtime type before casting,
+        /// because the declared type is only object.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        void OnNewPacket([System.Runtime.InteropServices.In] bool bVideo, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vPiece);
+        
+        /// <summary>
+        /// bSignal and bDecodedImg come as separate flags. A handler should read both before it
+        /// treats vPiece as decoded image data.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        void OnNewVideo([System.Runtime.InteropServices.In] bool bSignal, [System.Runtime.InteropServices.In] bool bDecodedImg, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vPiece);
+        
+        /// <summary>
+        /// vWinStatus is a VARIANT by reference whose layout the control sets. The signature gives
+        /// no indexing or shape to rely on.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        void OnMDAlert([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vWinStatus);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        void OnRecordStatus([System.Runtime.InteropServices.In] int lStatusCode, [System.Runtime.InteropServices.In] int lParam);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        void OnNewAudioPiece([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vPiece);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        void OnClick([System.Runtime.InteropServices.In] int lX, [System.Runtime.InteropServices.In] int lY);
+    }
+    
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _IVitaminCtrlEvents_SinkHelper : _IVitaminCtrlEvents
+    {
+        
+        /// <summary>
+        /// Holds the connection-point cookie. It stays 0 until a connection is made elsewhere, and
+        /// it is needed to disconnect this sink again.
+        /// </summary>
+        private int m_dwCookie;
+        
+        private _IVitaminCtrlEvents_EPTZSendEventHandler m_OnEPTZSendDelegate;
+        
+        private _IVitaminCtrlEvents_DOChangeEventHandler m_OnDOChangeDelegate;
+        
+        private _IVitaminCtrlEvents_RtspStatusEventHandler m_OnRtspStatusDelegate;
+        
+        private _IVitaminCtrlEvents_ProtocolRollingEventHandler m_OnProtocolRollingDelegate;
+        
+        private _IVitaminCtrlEvents_VideoCodecEventHandler m_OnVideoCodecDelegate;
+        
+        private _IVitaminCtrlEvents_DIDOAlertEventHandler m_OnDIDOAlertDelegate;
+        
+        private _IVitaminCtrlEvents_TalkStatusEventHandler m_OnTalkStatusDelegate;
+        
+        private _IVitaminCtrlEvents_HttpRequestFailedEventHandler m_OnHttpRequestFailedDelegate;
+        
+        private _IVitaminCtrlEvents_ConnectionOKEventHandler m_OnConnectionOKDelegate;
+        
+        private _IVitaminCtrlEvents_ConnectionBrokenEventHandler m_OnConnectionBrokenDelegate;
+        
+        private _IVitaminCtrlEvents_ReachMaxReconnectionEventHandler m_OnReachMaxReconnectionDelegate;
+        
+        private _IVitaminCtrlEvents_VideoSignalChangeEventHandler m_OnVideoSignalChangeDelegate;
+        
+        private _IVitaminCtrlEvents_ServerModelTypeEventHandler m_OnServerModelTypeDelegate;
+        
+        private _IVitaminCtrlEvents_AVIStatusEventHandler m_OnAVIStatusDelegate;
+        
+        private _IVitaminCtrlEvents_RequestAVIFileNameEventHandler m_OnRequestAVIFileNameDelegate;
+        
+        private _IVitaminCtrlEvents_NewPacketEventHandler m_OnNewPacketDelegate;
+        
+        private _IVitaminCtrlEvents_NewVideoEventHandler m_OnNewVideoDelegate;
+        
+        private _IVitaminCtrlEvents_MDAlertEventHandler m_OnMDAlertDelegate;
+        
+        private _IVitaminCtrlEvents_RecordStatusEventHandler m_OnRecordStatusDelegate;
+        
+        private _IVitaminCtrlEvents_NewAudioPieceEventHandler m_OnNewAudioPieceDelegate;
+        
+        private _IVitaminCtrlEvents_ClickEventHandler m_OnClickDelegate;
+        
+        /// <summary>
+        /// The constructor is internal, so only code in this assembly can create sinks. All
+        /// delegates start as null, which means no event is forwarded until a handler is assigned.
+        /// </summary>
+        internal _IVitaminCtrlEvents_SinkHelper()
+        {
+            // Zero marks the sink as not yet advised.
+            this.m_dwCookie = 0;
+            this.m_OnEPTZSendDelegate = null;
+            this.m_OnDOChangeDelegate = null;
+            this.m_OnRtspStatusDelegate = null;
+            this.m_OnProtocolRollingDelegate = null;
+            this.m_OnVideoCodecDelegate = null;
+            this.m_OnDIDOAlertDelegate = null;
+            this.m_OnTalkStatusDelegate = null;
+            this.m_OnHttpRequestFailedDelegate = null;
+            this.m_OnConnectionOKDelegate = null;
+            this.m_OnConnectionBrokenDelegate = null;
+            this.m_OnReachMaxReconnectionDelegate = null;
+            this.m_OnVideoSignalChangeDelegate = null;
+            this.m_OnServerModelTypeDelegate = null;
+            this.m_OnAVIStatusDelegate = null;
+            this.m_OnRequestAVIFileNameDelegate = null;
+            this.m_OnNewPacketDelegate = null;
+            this.m_OnNewVideoDelegate = null;
+            this.m_OnMDAlertDelegate = null;
+            this.m_OnRecordStatusDelegate = null;
+            this.m_OnNewAudioPieceDelegate = null;
+            this.m_OnClickDelegate = null;
+        }
+        
+        public void OnEPTZSend(ref string TestStr)
+        {
+            // The check and the call read the field twice. If the field is cleared on another
+            // thread in between, the call can hit a null delegate. Copy the field to a local first
+            // if handlers are removed concurrently.
+            if ((this.m_OnEPTZSendDelegate != null))
+            {
+                // TestStr is passed through by ref, so a handler's assignment reaches the COM
+                // caller's argument.
+                this.m_OnEPTZSendDelegate(ref TestStr);
+            }
+        }
+        
+        public void OnDOChange(int lRet)
+        {
+            if ((this.m_OnDOChangeDelegate != null))
+            {
+                this.m_OnDOChangeDelegate(lRet);
+            }
+        }
+        
+        public void OnRtspStatus(ERtspState ERtspState)
+        {
+            if ((this.m_OnRtspStatusDelegate != null))
+            {
+                this.m_OnRtspStatusDelegate(ERtspState);
+            }
+        }
+        
+        public void OnProtocolRolling(EConnProtocol eProtocolType)
+        {
+            if ((this.m_OnProtocolRollingDelegate != null))
+            {
+                this.m_OnProtocolRollingDelegate(eProtocolType);
+            }
+        }
+        
+        public void OnVideoCodec(EVideoCodecType eVideoCodec)
+        {
+            if ((this.m_OnVideoCodecDelegate != null))
+            {
+                this.m_OnVideoCodecDelegate(eVideoCodec);
+            }
+        }
+        
+        public void OnDIDOAlert(int lChangeFlag, int lValue)
+        {
+            if ((this.m_OnDIDOAlertDelegate != null))
+            {
+                // lChangeFlag and lValue are forwarded as they arrive, without decoding. Their bit
+                // meanings belong to the control.
+                this.m_OnDIDOAlertDelegate(lChangeFlag, lValue);
+            }
+        }
+        
+        public void OnTalkStatus(ETalkStatus eTalkStaus)
+        {
+            if ((this.m_OnTalkStatusDelegate != null))
+            {
+                this.m_OnTalkStatusDelegate(eTalkStaus);
+            }
+        }
+        
+        public void OnHttpRequestFailed(int lRetCode)
+        {
+            if ((this.m_OnHttpRequestFailedDelegate != null))
+            {
+                this.m_OnHttpRequestFailedDelegate(lRetCode);
+            }
+        }
+        
+        public void OnConnectionOK(EConnectionType eConnType)
+        {
+            if ((this.m_OnConnectionOKDelegate != null))
+            {
+                this.m_OnConnectionOKDelegate(eConnType);
+            }
+        }
+        
+        public void OnConnectionBroken(EConnectionType eConnType)
+        {
+            if ((this.m_OnConnectionBrokenDelegate != null))
+            {
+                this.m_OnConnectionBrokenDelegate(eConnType);
+            }
+        }
+        
+        public void OnReachMaxReconnection()
+        {
+            if ((this.m_OnReachMaxReconnectionDelegate != null))
+            {
+                // This event carries no arguments. It signals only that the reconnection limit was
+                // hit, not which connection it was.
+                this.m_OnReachMaxReconnectionDelegate();
+            }
+        }
+        
+        public void OnVideoSignalChange(EVideoSignalState eStatus)
+        {
+            if ((this.m_OnVideoSignalChangeDelegate != null))
+            {
+                this.m_OnVideoSignalChangeDelegate(eStatus);
+            }
+        }
+        
+        public void OnServerModelType(EServerModelType eNewServerModelType)
+        {
+            if ((this.m_OnServerModelTypeDelegate != null))
+            {
+                this.m_OnServerModelTypeDelegate(eNewServerModelType);
+            }
+        }
+        
+        public void OnAVIStatus(EAVIRecordState eStatus)
+        {
+            if ((this.m_OnAVIStatusDelegate != null))
+            {
+                this.m_OnAVIStatusDelegate(eStatus);
+            }
+        }
+        
+        public void OnRequestAVIFileName(ref object pvTime)
+        {
+            if ((this.m_OnRequestAVIFileNameDelegate != null))
+            {
+                // The ref is forwarded, so whatever the handler stores in pvTime is marshaled back
+                // to the control as the event's reply.
+                this.m_OnRequestAVIFileNameDelegate(ref pvTime);
+            }
+        }
+        
+        public void OnNewPacket(bool bVideo, ref object vPiece)
+        {
+            if ((this.m_OnNewPacketDelegate != null))
+            {
+                // bVideo separates video packets from audio packets that share this one event. The
+                // payload stays an untyped VARIANT.
+                this.m_OnNewPacketDelegate(bVideo, ref vPiece);
+            }
+        }
+        
+        public void OnNewVideo(bool bSignal, bool bDecodedImg, ref object vPiece)
+        {
+            if ((this.m_OnNewVideoDelegate != null))
+            {
+                // A handler runs synchronously on the thread that raised the event. A slow handler
+                // therefore stalls delivery of later frames.
+                this.m_OnNewVideoDelegate(bSignal, bDecodedImg, ref vPiece);
+            }
+        }
+        
+        public void OnMDAlert(ref object vWinStatus)
+        {
+            if ((this.m_OnMDAlertDelegate != null))
+            {
+                this.m_OnMDAlertDelegate(ref vWinStatus);
+            }
+        }
+        
+        public void OnRecordStatus(int lStatusCode, int lParam)
+        {
+            if ((this.m_OnRecordStatusDelegate != null))
+            {
+                // Status code and parameter are forwarded raw. The code defines no value range.
+                this.m_OnRecordStatusDelegate(lStatusCode, lParam);
+            }
+        }
+        
+        public void OnNewAudioPiece(ref object vPiece)
+        {
+            if ((this.m_OnNewAudioPieceDelegate != null))
+            {
+                this.m_OnNewAudioPieceDelegate(ref vPiece);
+            }
+        }
+        
+        public void OnClick(int lX, int lY)
+        {
+            if ((this.m_OnClickDelegate != null))
+            {
+                // lX and lY are forwarded unchanged. The code applies no coordinate conversion or
+                // bounds check.
+                this.m_OnClickDelegate(lX, lY);
+            }
+        }
+    }
+}
