@@ -457,4 +457,46 @@ namespace VITAMINDECODERLib
             }
         }
     }
+    
+    public delegate void _IVitaminCtrlEvents_EPTZSendEventHandler(ref string TestStr);
+    
+    public delegate void _IVitaminCtrlEvents_DOChangeEventHandler(int lRet);
+    
+    public delegate void _IVitaminCtrlEvents_RtspStatusEventHandler(ERtspState ERtspState);
+    
+    public delegate void _IVitaminCtrlEvents_ProtocolRollingEventHandler(EConnProtocol eProtocolType);
+    
+    public delegate void _IVitaminCtrlEvents_VideoCodecEventHandler(EVideoCodecType eVideoCodec);
+    
+    public delegate void _IVitaminCtrlEvents_DIDOAlertEventHandler(int lChangeFlag, int lValue);
+    
+    public delegate void _IVitaminCtrlEvents_TalkStatusEventHandler(ETalkStatus eTalkStaus);
+    
+    public delegate void _IVitaminCtrlEvents_HttpRequestFailedEventHandler(int lRetCode);
+    
+    public delegate void _IVitaminCtrlEvents_ConnectionOKEventHandler(EConnectionType eConnType);
+    
+    public delegate void _IVitaminCtrlEvents_ConnectionBrokenEventHandler(EConnectionType eConnType);
+    
+    public delegate void _IVitaminCtrlEvents_ReachMaxReconnectionEventHandler();
+    
+    public delegate void _IVitaminCtrlEvents_VideoSignalChangeEventHandler(EVideoSignalState eStatus);
+    
+    public delegate void _IVitaminCtrlEvents_ServerModelTypeEventHandler(EServerModelType eNewServerModelType);
+    
+    public delegate void _IVitaminCtrlEvents_AVIStatusEventHandler(EAVIRecordState eStatus);
+    
+    public delegate void _IVitaminCtrlEvents_RequestAVIFileNameEventHandler(ref object pvTime);
+    
+    public delegate void _IVitaminCtrlEvents_NewPacketEventHandler(bool bVideo, ref object vPiece);
+    
+    public delegate void _IVitaminCtrlEvents_NewVideoEventHandler(bool bSignal, bool bDecodedImg, ref object vPiece);
+    
+    public delegate void _IVitaminCtrlEvents_MDAlertEventHandler(ref object vWinStatus);
+    
+    public delegate void _IVitaminCtrlEvents_RecordStatusEventHandler(int lStatusCode, int lParam);
+    
+    public delegate void _IVitaminCtrlEvents_NewAudioPieceEventHandler(ref object vPiece);
+    
+    public delegate void _IVitaminCtrlEvents_ClickEventHandler(int lX, int lY);
 }
