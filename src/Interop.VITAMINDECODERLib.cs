@@ -196,49 +196,49 @@ namespace VITAMINDECODERLib
         /// Holds the connection-point cookie. It stays 0 until a connection is made elsewhere, and
         /// it is needed to disconnect this sink again.
         /// </summary>
-        private int m_dwCookie;
+        internal int m_dwCookie;
         
-        private _IVitaminCtrlEvents_EPTZSendEventHandler m_OnEPTZSendDelegate;
+        internal _IVitaminCtrlEvents_EPTZSendEventHandler m_OnEPTZSendDelegate;
         
-        private _IVitaminCtrlEvents_DOChangeEventHandler m_OnDOChangeDelegate;
+        internal _IVitaminCtrlEvents_DOChangeEventHandler m_OnDOChangeDelegate;
         
-        private _IVitaminCtrlEvents_RtspStatusEventHandler m_OnRtspStatusDelegate;
+        internal _IVitaminCtrlEvents_RtspStatusEventHandler m_OnRtspStatusDelegate;
         
-        private _IVitaminCtrlEvents_ProtocolRollingEventHandler m_OnProtocolRollingDelegate;
+        internal _IVitaminCtrlEvents_ProtocolRollingEventHandler m_OnProtocolRollingDelegate;
         
-        private _IVitaminCtrlEvents_VideoCodecEventHandler m_OnVideoCodecDelegate;
+        internal _IVitaminCtrlEvents_VideoCodecEventHandler m_OnVideoCodecDelegate;
         
-        private _IVitaminCtrlEvents_DIDOAlertEventHandler m_OnDIDOAlertDelegate;
+        internal _IVitaminCtrlEvents_DIDOAlertEventHandler m_OnDIDOAlertDelegate;
         
-        private _IVitaminCtrlEvents_TalkStatusEventHandler m_OnTalkStatusDelegate;
+        internal _IVitaminCtrlEvents_TalkStatusEventHandler m_OnTalkStatusDelegate;
         
-        private _IVitaminCtrlEvents_HttpRequestFailedEventHandler m_OnHttpRequestFailedDelegate;
+        internal _IVitaminCtrlEvents_HttpRequestFailedEventHandler m_OnHttpRequestFailedDelegate;
         
-        private _IVitaminCtrlEvents_ConnectionOKEventHandler m_OnConnectionOKDelegate;
+        internal _IVitaminCtrlEvents_ConnectionOKEventHandler m_OnConnectionOKDelegate;
         
-        private _IVitaminCtrlEvents_ConnectionBrokenEventHandler m_OnConnectionBrokenDelegate;
+        internal _IVitaminCtrlEvents_ConnectionBrokenEventHandler m_OnConnectionBrokenDelegate;
         
-        private _IVitaminCtrlEvents_ReachMaxReconnectionEventHandler m_OnReachMaxReconnectionDelegate;
+        internal _IVitaminCtrlEvents_ReachMaxReconnectionEventHandler m_OnReachMaxReconnectionDelegate;
         
-        private _IVitaminCtrlEvents_VideoSignalChangeEventHandler m_OnVideoSignalChangeDelegate;
+        internal _IVitaminCtrlEvents_VideoSignalChangeEventHandler m_OnVideoSignalChangeDelegate;
         
-        private _IVitaminCtrlEvents_ServerModelTypeEventHandler m_OnServerModelTypeDelegate;
+        internal _IVitaminCtrlEvents_ServerModelTypeEventHandler m_OnServerModelTypeDelegate;
         
-        private _IVitaminCtrlEvents_AVIStatusEventHandler m_OnAVIStatusDelegate;
+        internal _IVitaminCtrlEvents_AVIStatusEventHandler m_OnAVIStatusDelegate;
         
-        private _IVitaminCtrlEvents_RequestAVIFileNameEventHandler m_OnRequestAVIFileNameDelegate;
+        internal _IVitaminCtrlEvents_RequestAVIFileNameEventHandler m_OnRequestAVIFileNameDelegate;
         
-        private _IVitaminCtrlEvents_NewPacketEventHandler m_OnNewPacketDelegate;
+        internal _IVitaminCtrlEvents_NewPacketEventHandler m_OnNewPacketDelegate;
         
-        private _IVitaminCtrlEvents_NewVideoEventHandler m_OnNewVideoDelegate;
+        internal _IVitaminCtrlEvents_NewVideoEventHandler m_OnNewVideoDelegate;
         
-        private _IVitaminCtrlEvents_MDAlertEventHandler m_OnMDAlertDelegate;
+        internal _IVitaminCtrlEvents_MDAlertEventHandler m_OnMDAlertDelegate;
         
-        private _IVitaminCtrlEvents_RecordStatusEventHandler m_OnRecordStatusDelegate;
+        internal _IVitaminCtrlEvents_RecordStatusEventHandler m_OnRecordStatusDelegate;
         
-        private _IVitaminCtrlEvents_NewAudioPieceEventHandler m_OnNewAudioPieceDelegate;
+        internal _IVitaminCtrlEvents_NewAudioPieceEventHandler m_OnNewAudioPieceDelegate;
         
-        private _IVitaminCtrlEvents_ClickEventHandler m_OnClickDelegate;
+        internal _IVitaminCtrlEvents_ClickEventHandler m_OnClickDelegate;
         
         /// <summary>
         /// The constructor is internal, so only code in this assembly can create sinks. All
@@ -499,4 +499,308 @@ namespace VITAMINDECODERLib
     public delegate void _IVitaminCtrlEvents_NewAudioPieceEventHandler(ref object vPiece);
     
     public delegate void _IVitaminCtrlEvents_ClickEventHandler(int lX, int lY);
+    
+    /// <summary>
+    /// Connects handlers to the control. Each handler that is added gets a sink helper of its own,
+    /// advised on the control's connection point for _IVitaminCtrlEvents; removing the handler
+    /// unadvises that sink again.
+    /// </summary>
+    public sealed class _IVitaminCtrlEvents_EventProvider
+    {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private System.Collections.Generic.List<_IVitaminCtrlEvents_SinkHelper> m_aEventSinkHelpers;
+        
+        /// <summary>
+        /// obj is the control. It must offer a connection point for _IVitaminCtrlEvents.
+        /// </summary>
+        public _IVitaminCtrlEvents_EventProvider(object obj)
+        {
+            System.Guid riid = typeof(_IVitaminCtrlEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj)).FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
+            this.m_aEventSinkHelpers = new System.Collections.Generic.List<_IVitaminCtrlEvents_SinkHelper>();
+        }
+        
+        public event _IVitaminCtrlEvents_EPTZSendEventHandler OnEPTZSend
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnEPTZSendDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnEPTZSendDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_DOChangeEventHandler OnDOChange
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnDOChangeDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnDOChangeDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_RtspStatusEventHandler OnRtspStatus
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnRtspStatusDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnRtspStatusDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_ProtocolRollingEventHandler OnProtocolRolling
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnProtocolRollingDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnProtocolRollingDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_VideoCodecEventHandler OnVideoCodec
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnVideoCodecDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnVideoCodecDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_DIDOAlertEventHandler OnDIDOAlert
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnDIDOAlertDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnDIDOAlertDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_TalkStatusEventHandler OnTalkStatus
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnTalkStatusDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnTalkStatusDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_HttpRequestFailedEventHandler OnHttpRequestFailed
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnHttpRequestFailedDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnHttpRequestFailedDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_ConnectionOKEventHandler OnConnectionOK
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnConnectionOKDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnConnectionOKDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_ConnectionBrokenEventHandler OnConnectionBroken
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnConnectionBrokenDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnConnectionBrokenDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_ReachMaxReconnectionEventHandler OnReachMaxReconnection
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnReachMaxReconnectionDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnReachMaxReconnectionDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_VideoSignalChangeEventHandler OnVideoSignalChange
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnVideoSignalChangeDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnVideoSignalChangeDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_ServerModelTypeEventHandler OnServerModelType
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnServerModelTypeDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnServerModelTypeDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_AVIStatusEventHandler OnAVIStatus
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnAVIStatusDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnAVIStatusDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_RequestAVIFileNameEventHandler OnRequestAVIFileName
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnRequestAVIFileNameDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnRequestAVIFileNameDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_NewPacketEventHandler OnNewPacket
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnNewPacketDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnNewPacketDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_NewVideoEventHandler OnNewVideo
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnNewVideoDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnNewVideoDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_MDAlertEventHandler OnMDAlert
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnMDAlertDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnMDAlertDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_RecordStatusEventHandler OnRecordStatus
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnRecordStatusDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnRecordStatusDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_NewAudioPieceEventHandler OnNewAudioPiece
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnNewAudioPieceDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnNewAudioPieceDelegate, value);
+            }
+        }
+        
+        public event _IVitaminCtrlEvents_ClickEventHandler OnClick
+        {
+            add
+            {
+                this.AddSink((sink) => sink.m_OnClickDelegate = value);
+            }
+            remove
+            {
+                this.RemoveSink((sink) => sink.m_OnClickDelegate, value);
+            }
+        }
+        
+        /// <summary>
+        /// Makes a new sink, gives it its handler through setHandler, advises it and keeps it.
+        /// </summary>
+        private void AddSink(System.Action<_IVitaminCtrlEvents_SinkHelper> setHandler)
+        {
+            _IVitaminCtrlEvents_SinkHelper sink = new _IVitaminCtrlEvents_SinkHelper();
+            setHandler(sink);
+            this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+            this.m_aEventSinkHelpers.Add(sink);
+        }
+        
+        /// <summary>
+        /// Unadvises and drops the kept sink whose field, read through getHandler, holds handler. A
+        /// handler that no sink holds changes nothing.
+        /// </summary>
+        private void RemoveSink(System.Func<_IVitaminCtrlEvents_SinkHelper, System.Delegate> getHandler, System.Delegate handler)
+        {
+            for (int i = 0; (i < this.m_aEventSinkHelpers.Count); i = (i + 1))
+            {
+                System.Delegate held = getHandler(this.m_aEventSinkHelpers[i]);
+                if (((held != null) && held.Equals(handler)))
+                {
+                    this.m_ConnectionPoint.Unadvise(this.m_aEventSinkHelpers[i].m_dwCookie);
+                    this.m_aEventSinkHelpers.RemoveAt(i);
+                    return;
+                }
+            }
+        }
+    }
 }
