@@ -92,15 +92,15 @@ namespace VITAMINDECODERLib
     }
     
     /// <summary>
-    /// Managed view of the control's outgoing event interface. InterfaceType 2 is
+    /// Managed view of the control's outgoing event interface. Its interface type is
     /// InterfaceIsIDispatch, so the control raises each event through IDispatch::Invoke, and the
     /// DispId on each method is what routes the call. A DispId that is changed or duplicated sends
     /// the event to the wrong method or drops it.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("AAFC5C2B-889A-41BB-8BB7-982AF0B53E29")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _IVitaminCtrlEvents
     {
         
