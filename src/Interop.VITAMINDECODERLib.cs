@@ -115,7 +115,7 @@ namespace VITAMINDECODERLib
         void OnDOChange([System.Runtime.InteropServices.In] int lRet);
         
         [System.Runtime.InteropServices.DispIdAttribute(901)]
-        void OnRtspStatus([System.Runtime.InteropServices.In] ERtspState ERtspState);
+        void OnRtspStatus([System.Runtime.InteropServices.In] ERtspState eRtspState);
         
         [System.Runtime.InteropServices.DispIdAttribute(90)]
         void OnProtocolRolling([System.Runtime.InteropServices.In] EConnProtocol eProtocolType);
@@ -127,7 +127,7 @@ namespace VITAMINDECODERLib
         void OnDIDOAlert([System.Runtime.InteropServices.In] int lChangeFlag, [System.Runtime.InteropServices.In] int lValue);
         
         [System.Runtime.InteropServices.DispIdAttribute(900)]
-        void OnTalkStatus([System.Runtime.InteropServices.In] ETalkStatus eTalkStaus);
+        void OnTalkStatus([System.Runtime.InteropServices.In] ETalkStatus eTalkStatus);
         
         [System.Runtime.InteropServices.DispIdAttribute(88)]
         void OnHttpRequestFailed([System.Runtime.InteropServices.In] int lRetCode);
@@ -292,11 +292,11 @@ namespace VITAMINDECODERLib
             }
         }
         
-        public void OnRtspStatus(ERtspState ERtspState)
+        public void OnRtspStatus(ERtspState eRtspState)
         {
             if ((this.m_OnRtspStatusDelegate != null))
             {
-                this.m_OnRtspStatusDelegate(ERtspState);
+                this.m_OnRtspStatusDelegate(eRtspState);
             }
         }
         
@@ -326,11 +326,11 @@ namespace VITAMINDECODERLib
             }
         }
         
-        public void OnTalkStatus(ETalkStatus eTalkStaus)
+        public void OnTalkStatus(ETalkStatus eTalkStatus)
         {
             if ((this.m_OnTalkStatusDelegate != null))
             {
-                this.m_OnTalkStatusDelegate(eTalkStaus);
+                this.m_OnTalkStatusDelegate(eTalkStatus);
             }
         }
         
@@ -462,7 +462,7 @@ namespace VITAMINDECODERLib
     
     public delegate void _IVitaminCtrlEvents_DOChangeEventHandler(int lRet);
     
-    public delegate void _IVitaminCtrlEvents_RtspStatusEventHandler(ERtspState ERtspState);
+    public delegate void _IVitaminCtrlEvents_RtspStatusEventHandler(ERtspState eRtspState);
     
     public delegate void _IVitaminCtrlEvents_ProtocolRollingEventHandler(EConnProtocol eProtocolType);
     
@@ -470,7 +470,7 @@ namespace VITAMINDECODERLib
     
     public delegate void _IVitaminCtrlEvents_DIDOAlertEventHandler(int lChangeFlag, int lValue);
     
-    public delegate void _IVitaminCtrlEvents_TalkStatusEventHandler(ETalkStatus eTalkStaus);
+    public delegate void _IVitaminCtrlEvents_TalkStatusEventHandler(ETalkStatus eTalkStatus);
     
     public delegate void _IVitaminCtrlEvents_HttpRequestFailedEventHandler(int lRetCode);
     
